@@ -287,7 +287,7 @@ namespace UserModule_BRATALOR
                     }
                 
                 __context__.SourceCodeLine = 263;
-                if ( Functions.TestForTrue  ( ( ( Functions.BoolToInt (DONE == 0) && Functions.BoolToInt (CH >= 32) ) && Functions.BoolToInt (CH <= 126) )  ) ) 
+                if ( Functions.TestForTrue  ( ( ( Functions.BoolToInt (DONE == 0) & Functions.BoolToInt (CH >= 32) ) & Functions.BoolToInt (CH <= 126) )  ) ) 
                     {
                     __context__.SourceCodeLine = 264;
                     LABEL  .UpdateValue ( LABEL + Functions.Chr (  (int) ( CH ) )  ) ; 
@@ -979,7 +979,7 @@ namespace UserModule_BRATALOR
             __context__.SourceCodeLine = 406;
             POS = (ushort) ( Q1_LABEL_POSITION  .UshortValue ) ; 
             __context__.SourceCodeLine = 406;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (POS >= 1 ))  &&  ( Functions.BoolToInt (POS <= 6 ))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (POS >= 1 ))  &  ( Functions.BoolToInt (POS <= 6 ))  ) ) 
                 {
                 __context__.SourceCodeLine = 406;
                 SENDCOMMAND (  __context__ , STD6CMD (  __context__ , (ushort) ( 0x0B ) , (ushort) ( 0x00 ) , (ushort) ( (POS - 1) ) )) ; 
@@ -1004,7 +1004,7 @@ namespace UserModule_BRATALOR
             __context__.SourceCodeLine = 407;
             POS = (ushort) ( Q2_LABEL_POSITION  .UshortValue ) ; 
             __context__.SourceCodeLine = 407;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (POS >= 1 ))  &&  ( Functions.BoolToInt (POS <= 6 ))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (POS >= 1 ))  &  ( Functions.BoolToInt (POS <= 6 ))  ) ) 
                 {
                 __context__.SourceCodeLine = 407;
                 SENDCOMMAND (  __context__ , STD6CMD (  __context__ , (ushort) ( 0x0B ) , (ushort) ( 0x01 ) , (ushort) ( (POS - 1) ) )) ; 
@@ -1029,7 +1029,7 @@ namespace UserModule_BRATALOR
             __context__.SourceCodeLine = 408;
             POS = (ushort) ( Q3_LABEL_POSITION  .UshortValue ) ; 
             __context__.SourceCodeLine = 408;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (POS >= 1 ))  &&  ( Functions.BoolToInt (POS <= 6 ))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (POS >= 1 ))  &  ( Functions.BoolToInt (POS <= 6 ))  ) ) 
                 {
                 __context__.SourceCodeLine = 408;
                 SENDCOMMAND (  __context__ , STD6CMD (  __context__ , (ushort) ( 0x0B ) , (ushort) ( 0x02 ) , (ushort) ( (POS - 1) ) )) ; 
@@ -1054,7 +1054,7 @@ namespace UserModule_BRATALOR
             __context__.SourceCodeLine = 409;
             POS = (ushort) ( Q4_LABEL_POSITION  .UshortValue ) ; 
             __context__.SourceCodeLine = 409;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (POS >= 1 ))  &&  ( Functions.BoolToInt (POS <= 6 ))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (POS >= 1 ))  &  ( Functions.BoolToInt (POS <= 6 ))  ) ) 
                 {
                 __context__.SourceCodeLine = 409;
                 SENDCOMMAND (  __context__ , STD6CMD (  __context__ , (ushort) ( 0x0B ) , (ushort) ( 0x03 ) , (ushort) ( (POS - 1) ) )) ; 
