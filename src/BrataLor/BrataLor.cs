@@ -379,7 +379,7 @@ namespace UserModule_BRATALOR
             
             
             __context__.SourceCodeLine = 327;
-            POS = (ushort) ( Functions.Find( "" , FRAME ) ) ; 
+            POS = (ushort) ( Functions.Find( "\u00FE\u0012\u0004" , FRAME ) ) ; 
             __context__.SourceCodeLine = 328;
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (POS > 0))  ) ) 
                 { 
@@ -399,7 +399,7 @@ namespace UserModule_BRATALOR
                 } 
             
             __context__.SourceCodeLine = 340;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.Find( "" , FRAME ) > 0))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.Find( "\u00FE\u0091" , FRAME ) > 0))  ) ) 
                 {
                 __context__.SourceCodeLine = 341;
                 Functions.Pulse ( 10, COMMAND_RECEIVED ) ; 
@@ -1302,7 +1302,7 @@ namespace UserModule_BRATALOR
             __context__.SourceCodeLine = 486;
             GPROCESSING = (ushort) ( 1 ) ; 
             __context__.SourceCodeLine = 488;
-            POS = (ushort) ( Functions.Find( "", GRXBUF ) ) ; 
+            POS = (ushort) ( Functions.Find( "\u00FF\u00FF\u00FF", GRXBUF ) ) ; 
             __context__.SourceCodeLine = 489;
             while ( Functions.TestForTrue  ( ( Functions.BoolToInt (POS > 0))  ) ) 
                 {
@@ -1326,7 +1326,7 @@ namespace UserModule_BRATALOR
                 __context__.SourceCodeLine = 498;
                 HANDLERESPONSE (  __context__ , FRAME) ; 
                 __context__.SourceCodeLine = 499;
-                POS = (ushort) ( Functions.Find( "", GRXBUF ) ) ; 
+                POS = (ushort) ( Functions.Find( "\u00FF\u00FF\u00FF", GRXBUF ) ) ; 
                 __context__.SourceCodeLine = 489;
                 } 
             
