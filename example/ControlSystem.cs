@@ -23,11 +23,9 @@ namespace BrataLor.Example
             foreach (var field in typeof(UserModuleClass_BRATALOR).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
             {
                 string name = field.Name.Replace("__DOLLAR__", "$");
-                switch (field.GetValue(module))
-                {
-                    case SplusOutput output: outputNames[output] = name; break;
-                    case DigitalInput or AnalogInput or StringInput: inputs[name] = field.GetValue(module)!; break;
-                }
+                object? signal = field.GetValue(module);
+                if (signal is SplusOutput output) outputNames[output] = name;
+                else if (signal is DigitalInput or AnalogInput or StringInput) inputs[name] = signal;
             }
             module.OutputChanged += output => show(outputNames[output] + " = " + output switch
             {
@@ -61,7 +59,7 @@ namespace BrataLor.Example
         }
 
         /// <summary>Writes a character outside printable ASCII as \xHH.</summary>
-        public static string Escape(string value) =>
+        static string Escape(string value) =>
             string.Concat(value.Select(c => c >= 32 && c <= 126 ? c.ToString() : $"\\x{(int)c:X2}"));
     }
 }

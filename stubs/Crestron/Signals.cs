@@ -11,6 +11,7 @@ namespace Crestron.Logos.SplusObjects
     {
         readonly Func<object, object> handler;
 
+        /// <summary>The handler runs on the caller's thread; the flag is not used.</summary>
         public InputChangeHandlerWrapper(Func<object, object> handler, bool threaded)
         {
             this.handler = handler;
