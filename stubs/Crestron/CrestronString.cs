@@ -19,7 +19,7 @@ namespace Crestron.Logos.SplusObjects
         CrestronString(string text)
         {
             maxLength = int.MaxValue;
-            value = Encoding.Latin1.GetString(Encoding.Latin1.GetBytes(text));
+            value = text;
         }
 
         public void UpdateValue(CrestronString text)
@@ -29,7 +29,9 @@ namespace Crestron.Logos.SplusObjects
 
         public override string ToString() => value;
 
-        public static implicit operator CrestronString(string text) => new CrestronString(text);
+        /// <summary>A character above 255 becomes '?'.</summary>
+        public static implicit operator CrestronString(string text) =>
+            new CrestronString(Encoding.Latin1.GetString(Encoding.Latin1.GetBytes(text)));
 
         public static CrestronString operator +(CrestronString left, CrestronString right) => new CrestronString(left.value + right.value);
     }
