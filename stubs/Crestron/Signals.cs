@@ -49,9 +49,9 @@ namespace Crestron.Logos.SplusObjects
 
         public ushort UshortValue { get; private set; }
 
+        /// <summary>Runs the change handlers on every write, the same value again included.</summary>
         public void UpdateValue(ushort value)
         {
-            if (value == UshortValue) return;
             UshortValue = value;
             InputChangeHandlerWrapper.RunAll(OnAnalogChange);
         }

@@ -59,8 +59,8 @@ public class CommandTests
 
     [Fact]
     public void J9_LabelPositionSendsQuadrantAndPositionLessOne() =>
-        Assert.Equal(Tx(@"\x06\x91\x0B\x00\x00\xA2", @"\x06\x91\x0B\x01\x03\xA6", @"\x06\x91\x0B\x02\x05\xA9", @"\x06\x91\x0B\x03\x01\xA6"),
-            Run("Q1_LABEL_POSITION 1", "Q2_LABEL_POSITION 4", "Q3_LABEL_POSITION 6", "Q4_LABEL_POSITION 2"));
+        Assert.Equal(Tx(@"\x06\x91\x0B\x00\x00\xA2", @"\x06\x91\x0B\x01\x03\xA6", @"\x06\x91\x0B\x01\x03\xA6", @"\x06\x91\x0B\x02\x05\xA9", @"\x06\x91\x0B\x03\x01\xA6"),
+            Run("Q1_LABEL_POSITION 1", "Q2_LABEL_POSITION 4", "Q2_LABEL_POSITION 4", "Q3_LABEL_POSITION 6", "Q4_LABEL_POSITION 2"));
 
     [Fact]
     public void J9_LabelPositionOutsideOneToSixSendsNothing() =>
